@@ -815,7 +815,7 @@ namespace Free_Docx_to_PDF_Converter
             this.dgvContent.Size = new global::System.Drawing.Size(536, 265);
             this.dgvContent.TabIndex = 20;
             this.Check.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.Check.FlatStyle = global::System.Windows.Forms.FlatStyle.Popup;
+            this.Check.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.Check.HeaderText = "Mark";
             this.Check.Name = "Check";
             this.Check.Width = 40;

@@ -1,0 +1,6 @@
+namespace Free_Docx_to_PDF_Converter
+{
+    public class CornerRadius
+    {
+    }
+}
