@@ -75,6 +75,11 @@ public class FrmMainTests : IDisposable
         return form;
     }
 
+    static string[] Names(FrmMain form)
+    {
+        return form.dgvContent.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value).ToArray();
+    }
+
     static string[] Statuses(FrmMain form)
     {
         return form.dgvContent.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Status"].Value + " " + r.Cells["Progress"].Value).ToArray();
@@ -90,7 +95,7 @@ public class FrmMainTests : IDisposable
         var form = Ui.Open();
         Ui.ChooseFolder(folder);
         form.Button1.PerformClick();
-        Assert.Equal(new[] { "a.docx", "b.docx" }, form.dgvContent.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value).OrderBy(n => n));
+        Assert.Equal(new[] { "a.docx", "b.docx" }, Names(form).OrderBy(n => n));
     }
 
     [Fact]
@@ -215,7 +220,7 @@ public class FrmMainTests : IDisposable
         Ui.WaitFor(() => !form.BackgroundWorker1.IsBusy);
         Assert.Equal(100, form.ProgressBarAll.Value);
         form.Button4.PerformClick();
-        Assert.Equal(new[] { "b.docx" }, form.dgvContent.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
+        Assert.Equal(new[] { "b.docx" }, Names(form));
         Assert.Equal(0, form.ProgressBarAll.Value);
     }
 
@@ -230,7 +235,7 @@ public class FrmMainTests : IDisposable
         form.btnFileAdd.PerformClick();
         Ui.ClickCell(form, 2, 1);
         form.Button2.PerformClick();
-        Assert.Equal(new[] { "c.docx" }, form.dgvContent.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
+        Assert.Equal(new[] { "c.docx" }, Names(form));
         Assert.Equal(0, form.ProgressBarAll.Value);
     }
 
@@ -278,8 +283,7 @@ public class FrmMainTests : IDisposable
         }
         var form = Ui.Open();
         var message = Ui.ReadMessage();
-        var link = Ui.Find<Label>(form, "lblWebsite");
-        typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(link, new object[] { EventArgs.Empty });
+        Ui.Raise(Ui.Find<Label>(form, "lblWebsite"), "OnClick", EventArgs.Empty);
         Assert.Equal(expected, message());
     }
 
@@ -291,7 +295,7 @@ public class FrmMainTests : IDisposable
         Action<string, Point> mouse = (name, at) =>
         {
             Cursor.Position = at;
-            typeof(Control).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form.Panel1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            Ui.Raise(form.Panel1, name, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
         };
         mouse("OnMouseDown", new Point(100, 100));
         mouse("OnMouseMove", new Point(150, 130));

@@ -112,7 +112,13 @@ static class Ui
     public static void ClickCell(FrmMain form, int row, int column)
     {
         form.dgvContent.CurrentCell = form.dgvContent.Rows[row].Cells[column];
-        typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.dgvContent, new object[] { new DataGridViewCellEventArgs(column, row) });
+        Raise(form.dgvContent, "OnCellClick", new DataGridViewCellEventArgs(column, row));
+    }
+
+    // Raises a control's own event through its protected On... method, so that the form's handlers run.
+    public static void Raise(Control control, string method, EventArgs e)
+    {
+        control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
     }
 
     public static object Cell(FrmMain form, int row, string column)
