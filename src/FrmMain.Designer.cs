@@ -381,16 +381,20 @@ namespace Free_Docx_to_PDF_Converter
         {
             global::DevExpress.XtraRichEdit.RichEditDocumentServer[] servers = new global::DevExpress.XtraRichEdit.RichEditDocumentServer[checked(this.dgvContent.RowCount - 1 + 1)];
             global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[i];
+            this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
             row.Cells["Status"].Value = "Converting...";
             row.Cells[6].Value = "<";
             row.Cells[6].ToolTipText = "Stop";
             row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(20f * global::Microsoft.VisualBasic.VBMath.Rnd() + 1f)));
+            }));
             servers[i] = new global::DevExpress.XtraRichEdit.RichEditDocumentServer();
             try
             {
                 servers[i].LoadDocument(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value));
+                this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                 row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(50f * global::Microsoft.VisualBasic.VBMath.Rnd() + 21f)));
                 row.Cells["Status"].Value = "Saving...";
+                }));
                 if (this.docFormat == global::DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                 {
                     using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extnsion))
@@ -406,17 +410,23 @@ namespace Free_Docx_to_PDF_Converter
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                 row.Cells["Progress"].Value = 0;
                 row.Cells["Status"].Value = "Stopped";
+                }));
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                 return;
             }
+            this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
             row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(80f * global::Microsoft.VisualBasic.VBMath.Rnd() + 51f)));
+            }));
             servers[i].Dispose();
+            this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
             row.Cells["Progress"].Value = 100;
             row.Cells[6].Value = "a";
             row.Cells[6].ToolTipText= "Finished";
             row.Cells["Status"].Value = "Completed!";
+            }));
             row = null;
             this.ts.Clear();
             this.tsIndex = 0;
@@ -435,16 +445,20 @@ namespace Free_Docx_to_PDF_Converter
                     global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[rowIndexes[i]];
                     if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(row.Cells["Status"].Value, "Idle", false))
                     {
+                        this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                         row.Cells["Status"].Value = "Converting...";
                         row.Cells[6].Value = "<";
                         row.Cells[6].ToolTipText = "Stop";
                         row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(20f * global::Microsoft.VisualBasic.VBMath.Rnd() + 1f)));
+                        }));
                         servers[i] = new global::DevExpress.XtraRichEdit.RichEditDocumentServer();
                         try
                         {
                              servers[i].LoadDocument(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value));
+                            this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                             row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(50f * global::Microsoft.VisualBasic.VBMath.Rnd() + 21f)));
                             row.Cells["Status"].Value = "Saving...";
+                            }));
                             if (this.docFormat == global::DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                             {
                                 using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extnsion))
@@ -460,17 +474,23 @@ namespace Free_Docx_to_PDF_Converter
                         catch (global::System.Exception ex)
                         {
                             global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                            this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                             row.Cells["Progress"].Value = 0;
                             row.Cells["Status"].Value = "Stopped";
+                            }));
                             global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                             break;
                         }
+                        this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                         row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(80f * global::Microsoft.VisualBasic.VBMath.Rnd() + 51f)));
+                        }));
                         servers[i].Dispose();
+                        this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                         row.Cells["Progress"].Value = 100;
                         row.Cells[6].Value = "a";
                         row.Cells[6].ToolTipText = "Finished";
                         row.Cells["Status"].Value = "Completed!";
+                        }));
                         this.BackgroundWorker1.ReportProgress(checked((int)global::System.Math.Round((i + 1) / (double)global::System.Linq.Enumerable.Count<int>(rowIndexes) * 100.0)));
                     }
                     row = null;

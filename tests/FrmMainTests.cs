@@ -145,11 +145,11 @@ public class FrmMainTests : IDisposable
     public void J6_ParallelConvertsEveryMarkedRow()
     {
         string folder = Ui.Folder();
-        var form = WithFiles(folder, "a.docx", "b.docx", "c.docx");
+        var form = WithFiles(folder, "a.docx", "b.docx", "c.docx", "d.docx", "e.docx", "f.docx");
         Ui.Find<RadioButton>(form, "radioParallel").Checked = true;
         form.Button3.PerformClick();
         Ui.WaitFor(() => Statuses(form).All(s => s == "Completed! 100") && form.ProgressBarAll.Value == 100);
-        foreach (string name in new[] { "a", "b", "c" })
+        foreach (string name in new[] { "a", "b", "c", "d", "e", "f" })
             Assert.Contains(name + ".docx second", Ui.PdfText(Path.Combine(folder, name + ".pdf")));
     }
 
