@@ -256,16 +256,19 @@ public class FrmMainTests : IDisposable
     {
         var form = Ui.Open();
         Form help = null;
-        bool modal = false;
+        bool modal = false, stepsFit = false;
         Ui.Answer(dialog =>
         {
             help = dialog;
             modal = dialog.Modal;
+            var steps = Ui.Find<Label>(dialog, "lblSteps");
+            stepsFit = steps.GetPreferredSize(new Size(steps.Width, 0)).Height <= steps.Height;
             Ui.Press(dialog, "OK");
         });
         form.btnHelp.PerformClick();
         Assert.IsType<Free_Docx_to_PDF_Converter.Help>(help);
         Assert.True(modal);
+        Assert.True(stepsFit);
         Assert.False(help.Visible);
     }
 
