@@ -479,7 +479,7 @@ namespace Free_Docx_to_PDF_Converter
                             row.Cells["Status"].Value = "Stopped";
                             }));
                             global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
-                            break;
+                            continue;
                         }
                         this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                         row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(80f * global::Microsoft.VisualBasic.VBMath.Rnd() + 51f)));

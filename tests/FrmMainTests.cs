@@ -167,8 +167,8 @@ public class FrmMainTests : IDisposable
         Ui.Find<RadioButton>(form, "RadioButton2").Checked = true;
         form.Button3.PerformClick();
         Ui.WaitFor(() => !form.BackgroundWorker1.IsBusy);
-        Assert.Equal(new[] { "Stopped 0", "Completed! 100", "Stopped 0", "Idle 0" }, Statuses(form));
-        Assert.False(File.Exists(Path.Combine(folder, "b.pdf")));
+        Assert.Equal(new[] { "Stopped 0", "Completed! 100", "Stopped 0", "Completed! 100" }, Statuses(form));
+        Assert.Contains("Beta", Ui.PdfText(Path.Combine(folder, "b.pdf")));
     }
 
     [Fact]
