@@ -410,6 +410,7 @@ namespace Free_Docx_to_PDF_Converter
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                servers[i].Dispose();
                 this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                 row.Cells["Progress"].Value = 0;
                 row.Cells["Status"].Value = "Stopped";
@@ -474,6 +475,7 @@ namespace Free_Docx_to_PDF_Converter
                         catch (global::System.Exception ex)
                         {
                             global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                            servers[i].Dispose();
                             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                             row.Cells["Progress"].Value = 0;
                             row.Cells["Status"].Value = "Stopped";
