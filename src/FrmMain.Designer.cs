@@ -191,9 +191,9 @@ namespace Free_Docx_to_PDF_Converter
             global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[rIndex];
             try
             {
-                if (this.ts[checked(this.tsIndex - 1)].IsAlive)
+                if (((global::System.Threading.Thread)row.Tag).IsAlive)
                 {
-                    this.ts[checked(this.tsIndex - 1)].Abort();
+                    ((global::System.Threading.Thread)row.Tag).Abort();
                     row.Cells["Status"].Value = "Stopped";
                     row.Cells["Progress"].Value = 0;
                     result = true;
@@ -220,9 +220,9 @@ namespace Free_Docx_to_PDF_Converter
             global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[rIndex];
             try
             {
-                if (this.th[index].IsAlive)
+                if (((global::System.Threading.Thread)row.Tag).IsAlive)
                 {
-                    this.th[index].Abort();
+                    ((global::System.Threading.Thread)row.Tag).Abort();
                     row.Cells["Status"].Value = "Stopped";
                     row.Cells["Progress"].Value = 0;
                     result = true;
@@ -381,7 +381,9 @@ namespace Free_Docx_to_PDF_Converter
         {
             global::DevExpress.XtraRichEdit.RichEditDocumentServer[] servers = new global::DevExpress.XtraRichEdit.RichEditDocumentServer[checked(this.dgvContent.RowCount - 1 + 1)];
             global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[i];
+            global::System.Threading.Thread thread = global::System.Threading.Thread.CurrentThread;
             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
+            row.Tag = thread;
             row.Cells["Status"].Value = "Converting...";
             row.Cells[6].Value = "<";
             row.Cells[6].ToolTipText = "Stop";
@@ -429,8 +431,10 @@ namespace Free_Docx_to_PDF_Converter
             row.Cells["Status"].Value = "Completed!";
             }));
             row = null;
+            this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
             this.ts.Clear();
             this.tsIndex = 0;
+            }));
         }
 
         private void queueWork(ref global::System.Collections.Generic.List<int> queuedfiles)
@@ -443,10 +447,14 @@ namespace Free_Docx_to_PDF_Converter
                 int lastIndex = checked(global::System.Linq.Enumerable.Count<int>(rowIndexes) - 1);
                 for (int i = 0; i <= lastIndex; i = checked(i + 1))
                 {
+                    try
+                    {
                     global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[rowIndexes[i]];
                     if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(row.Cells["Status"].Value, "Idle", false))
                     {
+                        global::System.Threading.Thread thread = global::System.Threading.Thread.CurrentThread;
                         this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
+                        row.Tag = thread;
                         row.Cells["Status"].Value = "Converting...";
                         row.Cells[6].Value = "<";
                         row.Cells[6].ToolTipText = "Stop";
@@ -477,6 +485,7 @@ namespace Free_Docx_to_PDF_Converter
                             global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                             servers[i].Dispose();
                             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
+                            row.Tag = null;
                             row.Cells["Progress"].Value = 0;
                             row.Cells["Status"].Value = "Stopped";
                             }));
@@ -496,6 +505,11 @@ namespace Free_Docx_to_PDF_Converter
                         this.BackgroundWorker1.ReportProgress(checked((int)global::System.Math.Round((i + 1) / (double)global::System.Linq.Enumerable.Count<int>(rowIndexes) * 100.0)));
                     }
                     row = null;
+                    }
+                    catch (global::System.Threading.ThreadAbortException)
+                    {
+                        global::System.Threading.Thread.ResetAbort();
+                    }
                 }
             }
         }

@@ -185,20 +185,43 @@ public class FrmMainTests : IDisposable
         Assert.False(File.Exists(Path.Combine(folder, "a.pdf")));
     }
 
+    static readonly string[] Long = Enumerable.Range(0, 20000).Select(i => "Paragraph " + i).ToArray();
+
+    // The clicked row's conversion stops, also after another row has finished and a later one has started.
     [Fact]
     public void J7_ARunningRowsButtonStopsIt()
     {
         string folder = Ui.Folder();
         var form = Ui.Open();
-        Ui.ChooseFiles(Ui.Docx(folder, "long.docx", Enumerable.Range(0, 20000).Select(i => "Paragraph " + i).ToArray()));
+        Ui.ChooseFiles(Ui.Docx(folder, "long.docx", Long), Ui.Docx(folder, "short.docx", "Short"), Ui.Docx(folder, "later.docx", Long));
         form.btnFileAdd.PerformClick();
         Ui.ClickCell(form, 0, 6);
-        Ui.WaitFor(() => (string)Ui.Cell(form, 0, "Status") != "Idle");
+        Ui.ClickCell(form, 1, 6);
+        Ui.WaitFor(() => Statuses(form)[1] == "Completed! 100");
+        Ui.ClickCell(form, 2, 6);
         Ui.ClickCell(form, 0, 6);
         Assert.Equal(new object[] { "Stopped", 0, "4", "Start" }, new[] { Ui.Cell(form, 0, "Status"), Ui.Cell(form, 0, "Progress"), Ui.Cell(form, 0, "Cancel"), form.dgvContent.Rows[0].Cells[6].ToolTipText });
-        var clock = System.Diagnostics.Stopwatch.StartNew();
-        Ui.WaitFor(() => clock.ElapsedMilliseconds > 2000);
-        Assert.Equal(new[] { "Stopped 0" }, Statuses(form));
+        Ui.WaitFor(() => (string)Ui.Cell(form, 2, "Status") != "Idle" && !Statuses(form).Any(s => s.Contains("...")));
+        Assert.Equal(new[] { "Stopped 0", "Completed! 100", "Completed! 100" }, Statuses(form));
+    }
+
+    // A stopped queued row ends "Stopped" and the queue goes on; the "<" that an unreadable row keeps stops nothing else.
+    [Fact]
+    public void J7_StoppingAQueuedRowStopsItAndTheQueueGoesOn()
+    {
+        string folder = Ui.Folder();
+        var form = Ui.Open();
+        Ui.ChooseFiles(Ui.Docx(folder, "long.docx", Long), Ui.Write(folder, "broken.docx"), Ui.Docx(folder, "later.docx", Long));
+        form.btnFileAdd.PerformClick();
+        form.Button3.PerformClick();
+        Ui.WaitFor(() => (string)Ui.Cell(form, 0, "Cancel") == "<");
+        Ui.ClickCell(form, 0, 6);
+        Assert.Equal(new object[] { "Stopped", 0, "4" }, new[] { Ui.Cell(form, 0, "Status"), Ui.Cell(form, 0, "Progress"), Ui.Cell(form, 0, "Cancel") });
+        Ui.WaitFor(() => (string)Ui.Cell(form, 2, "Status") != "Idle");
+        Ui.ClickCell(form, 1, 6);
+        Ui.WaitFor(() => !form.BackgroundWorker1.IsBusy);
+        Assert.Equal(new[] { "Stopped 0", "Stopped 0", "Completed! 100" }, Statuses(form));
+        Assert.Equal(100, form.ProgressBarAll.Value);
     }
 
     [Fact]
