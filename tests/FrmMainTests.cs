@@ -15,7 +15,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J1_TheProgramOpensTheMainWindow()
+    public void TheProgramOpensTheMainWindow()
     {
         FrmMain seen = null;
         object[] shown = null;
@@ -34,7 +34,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J14_TheProgressColumnDrawsItsValueAsABar()
+    public void TheProgressColumnDrawsItsValueAsABar()
     {
         var form = Ui.Open();
         form.dgvContent.Rows.Add(true, "half.docx", 50, "1 KB", "Converting...", "half.docx", "<", false);
@@ -53,7 +53,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J2_AddFilesAddsARowPerChosenFile()
+    public void AddFilesAddsARowPerChosenFile()
     {
         string folder = Ui.Folder();
         string first = Ui.Docx(folder, "first.docx", "One", "Two");
@@ -86,7 +86,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J3_AddFolderAddsARowPerDocx()
+    public void AddFolderAddsARowPerDocx()
     {
         string folder = Ui.Folder();
         Ui.Docx(folder, "a.docx", "One", "Two");
@@ -99,7 +99,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J4_CustomizeWritesIntoTheChosenFolder()
+    public void CustomizeWritesIntoTheChosenFolder()
     {
         string folder = Ui.Folder(), output = Ui.Folder();
         var form = WithFiles(folder, "a.docx", "b.docx");
@@ -128,7 +128,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J5_QueueConvertsEachMarkedRowInTurn()
+    public void QueueConvertsEachMarkedRowInTurn()
     {
         string folder = Ui.Folder();
         var form = WithFiles(folder, "a.docx", "b.docx");
@@ -142,7 +142,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J6_ParallelConvertsEveryMarkedRow()
+    public void ParallelConvertsEveryMarkedRow()
     {
         string folder = Ui.Folder();
         var form = WithFiles(folder, "a.docx", "b.docx", "c.docx", "d.docx", "e.docx", "f.docx");
@@ -172,7 +172,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J7_ARowsButtonStartsThatRowAlone()
+    public void ARowsButtonStartsThatRowAlone()
     {
         string folder = Ui.Folder();
         var form = WithFiles(folder, "a.docx", "b.docx");
@@ -189,7 +189,7 @@ public class FrmMainTests : IDisposable
 
     // The clicked row's conversion stops, also after another row has finished and a later one has started.
     [Fact]
-    public void J7_ARunningRowsButtonStopsIt()
+    public void ARunningRowsButtonStopsIt()
     {
         string folder = Ui.Folder();
         var form = Ui.Open();
@@ -207,7 +207,7 @@ public class FrmMainTests : IDisposable
 
     // A stopped queued row ends "Stopped" and the queue goes on; the "<" that an unreadable row keeps stops nothing else.
     [Fact]
-    public void J7_StoppingAQueuedRowStopsItAndTheQueueGoesOn()
+    public void StoppingAQueuedRowStopsItAndTheQueueGoesOn()
     {
         string folder = Ui.Folder();
         var form = Ui.Open();
@@ -225,7 +225,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J8_ClickingARowFlipsItsMark()
+    public void ClickingARowFlipsItsMark()
     {
         var form = WithFiles(Ui.Folder(), "a.docx");
         Ui.ClickCell(form, 0, 1);
@@ -235,7 +235,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J9_RemoveCompletedRemovesTheConvertedRows()
+    public void RemoveCompletedRemovesTheConvertedRows()
     {
         var form = WithFiles(Ui.Folder(), "a.docx", "b.docx");
         Ui.ClickCell(form, 1, 1);
@@ -248,7 +248,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J10_RemoveSelectedRemovesTheMarkedRows()
+    public void RemoveSelectedRemovesTheMarkedRows()
     {
         string folder = Ui.Folder();
         var form = WithFiles(folder, "a.docx");
@@ -275,7 +275,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J11_HelpOpensModalAndCloses()
+    public void HelpOpensModalAndCloses()
     {
         var form = Ui.Open();
         Form help = null;
@@ -296,7 +296,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J12_TheWebsiteLinkHandsTheAddressToTheSystem()
+    public void TheWebsiteLinkHandsTheAddressToTheSystem()
     {
         string expected = null;
         try
@@ -314,7 +314,7 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void J13_TheWindowMovesMinimizesAndCloses()
+    public void TheWindowMovesMinimizesAndCloses()
     {
         var form = Ui.Open();
         Point start = form.Location;
