@@ -6,9 +6,9 @@ namespace Free_Docx_to_PDF_Converter
         public FrmMain()
         {
             this.Load += new global::System.EventHandler(this.FrmMain_Load);
-            this.th = new global::System.Collections.Generic.List<global::System.Threading.Thread>();
-            this.ts = new global::System.Collections.Generic.List<global::System.Threading.Thread>();
-            this.tsIndex = 0;
+            this.parallelThreads = new global::System.Collections.Generic.List<global::System.Threading.Thread>();
+            this.singleThreads = new global::System.Collections.Generic.List<global::System.Threading.Thread>();
+            this.singleThreadIndex = 0;
             this.docFormat = default(global::DevExpress.XtraRichEdit.DocumentFormat);
             this.InitializeComponent();
         }
@@ -148,31 +148,31 @@ namespace Free_Docx_to_PDF_Converter
             currentRow = null;
         }
 
-        private int tsIndex = 0;
+        private int singleThreadIndex = 0;
 
         private bool success;
 
         private global::System.Collections.Generic.List<int> selectedfiles;
 
-        private global::System.Collections.Generic.List<global::System.Threading.Thread> th;
+        private global::System.Collections.Generic.List<global::System.Threading.Thread> parallelThreads;
 
-        private global::System.Collections.Generic.List<global::System.Threading.Thread> ts;
+        private global::System.Collections.Generic.List<global::System.Threading.Thread> singleThreads;
 
         private bool isSourceFolder;
 
         private global::DevExpress.XtraRichEdit.DocumentFormat docFormat;
 
-        private string extnsion;
+        private string extension;
 
         private bool startProcess(int rIndex)
         {
             bool result;
             try
             {
-                this.ts.Add(new global::System.Threading.Thread(delegate(object state)
+                this.singleThreads.Add(new global::System.Threading.Thread(delegate(object state)
                         { this.parallelWork(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(state)); }));
-                this.ts[this.tsIndex].Start(rIndex);
-                this.tsIndex = checked(this.tsIndex + 1);
+                this.singleThreads[this.singleThreadIndex].Start(rIndex);
+                this.singleThreadIndex = checked(this.singleThreadIndex + 1);
                 this.success = true;
             }
             catch (global::System.Exception ex)
@@ -280,39 +280,39 @@ namespace Free_Docx_to_PDF_Converter
             {
                 case 0:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.Undefined;
-                    this.extnsion = ".pdf";
+                    this.extension = ".pdf";
                     break;
                 case 1:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.Doc;
-                    this.extnsion = ".doc";
+                    this.extension = ".doc";
                     break;
                 case 2:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.Rtf;
-                    this.extnsion = ".rtf";
+                    this.extension = ".rtf";
                     break;
                 case 3:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.PlainText;
-                    this.extnsion = ".txt";
+                    this.extension = ".txt";
                     break;
                 case 4:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.WordML;
-                    this.extnsion = ".xml";
+                    this.extension = ".xml";
                     break;
                 case 5:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.OpenDocument;
-                    this.extnsion = ".odt";
+                    this.extension = ".odt";
                     break;
                 case 6:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.ePub;
-                    this.extnsion = ".epub";
+                    this.extension = ".epub";
                     break;
                 case 7:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.Html;
-                    this.extnsion = ".html";
+                    this.extension = ".html";
                     break;
                 case 8:
                     this.docFormat = global::DevExpress.XtraRichEdit.DocumentFormat.Mht;
-                    this.extnsion = ".mht";
+                    this.extension = ".mht";
                     break;
             }
 
@@ -353,7 +353,7 @@ namespace Free_Docx_to_PDF_Converter
 
         private void startParallel(global::System.Collections.Generic.List<int> parallelFiles)
         {
-            this.th.Clear();
+            this.parallelThreads.Clear();
             int threadIndex = 0;
             global::System.Collections.Generic.List<int>.Enumerator enumerator = default(global::System.Collections.Generic.List<int>.Enumerator);
             try
@@ -362,9 +362,9 @@ namespace Free_Docx_to_PDF_Converter
                 enumerator = parallelFiles.GetEnumerator(); enumerator.MoveNext(); )
                 {
                     int rowIndex = enumerator.Current;
-                    this.th.Add(new global::System.Threading.Thread(delegate(object state)
+                    this.parallelThreads.Add(new global::System.Threading.Thread(delegate(object state)
                         { this.parallelWork(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(state)); }));
-                    this.th[threadIndex].Start(rowIndex);
+                    this.parallelThreads[threadIndex].Start(rowIndex);
                     threadIndex = checked(threadIndex + 1);
                     this.BackgroundWorker1.ReportProgress(checked((int)global::System.Math.Round(threadIndex / (double)parallelFiles.Count * 100.0)));
                 }
@@ -399,14 +399,14 @@ namespace Free_Docx_to_PDF_Converter
                 }));
                 if (this.docFormat == global::DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                 {
-                    using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extnsion))
+                    using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension))
                     {
                         servers[i].ExportToPdf(fileStream);
                     }
                 }
                 else
                 {
-                    servers[i].SaveDocument(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extnsion, this.docFormat);
+                    servers[i].SaveDocument(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension, this.docFormat);
                 }
             }
             catch (global::System.Exception ex)
@@ -432,8 +432,8 @@ namespace Free_Docx_to_PDF_Converter
             }));
             row = null;
             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
-            this.ts.Clear();
-            this.tsIndex = 0;
+            this.singleThreads.Clear();
+            this.singleThreadIndex = 0;
             }));
         }
 
@@ -470,14 +470,14 @@ namespace Free_Docx_to_PDF_Converter
                             }));
                             if (this.docFormat == global::DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                             {
-                                using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extnsion))
+                                using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension))
                                 {
                                     servers[i].ExportToPdf(fileStream);
                                 }
                             }
                             else
                             {
-                                servers[i].SaveDocument(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extnsion, this.docFormat);
+                                servers[i].SaveDocument(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension, this.docFormat);
                             }
                         }
                         catch (global::System.Exception ex)
