@@ -175,11 +175,9 @@ namespace Free_Docx_to_PDF_Converter
                 this.singleThreadIndex = checked(this.singleThreadIndex + 1);
                 this.success = true;
             }
-            catch (global::System.Exception ex)
+            catch (global::System.Exception)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.success = false;
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
             result = this.success;
             return result;
@@ -203,11 +201,9 @@ namespace Free_Docx_to_PDF_Converter
                     result = false;
                 }
             }
-            catch (global::System.Exception ex)
+            catch (global::System.Exception)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 result = false;
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
 
             return result;
@@ -232,11 +228,9 @@ namespace Free_Docx_to_PDF_Converter
                     result = false;
                 }
             }
-            catch (global::System.Exception ex)
+            catch (global::System.Exception)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 result = false;
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
 
             return result;
@@ -371,9 +365,7 @@ namespace Free_Docx_to_PDF_Converter
             }
             catch (global::System.Exception ex)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 global::Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
 
@@ -409,15 +401,13 @@ namespace Free_Docx_to_PDF_Converter
                     servers[i].SaveDocument(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension, this.docFormat);
                 }
             }
-            catch (global::System.Exception ex)
+            catch (global::System.Exception)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 servers[i].Dispose();
                 this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                 row.Cells["Progress"].Value = 0;
                 row.Cells["Status"].Value = "Stopped";
                 }));
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                 return;
             }
             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
@@ -480,16 +470,14 @@ namespace Free_Docx_to_PDF_Converter
                                 servers[i].SaveDocument(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension, this.docFormat);
                             }
                         }
-                        catch (global::System.Exception ex)
+                        catch (global::System.Exception)
                         {
-                            global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                             servers[i].Dispose();
                             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
                             row.Tag = null;
                             row.Cells["Progress"].Value = 0;
                             row.Cells["Status"].Value = "Stopped";
                             }));
-                            global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                             continue;
                         }
                         this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
@@ -578,9 +566,7 @@ namespace Free_Docx_to_PDF_Converter
             }
             catch (global::System.Exception ex)
             {
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 global::Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
-                global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
 
