@@ -47,8 +47,8 @@ namespace Free_Docx_to_PDF_Converter
         private void Panel1_MouseDown(object sender, global::System.Windows.Forms.MouseEventArgs e)
         {
             this.drag = true;
-            this.mousex = checked(global::System.Windows.Forms.Cursor.Position.X - this.Left);
-            this.mousey = checked(global::System.Windows.Forms.Cursor.Position.Y - this.Top);
+            this.mousex = global::System.Windows.Forms.Cursor.Position.X - this.Left;
+            this.mousey = global::System.Windows.Forms.Cursor.Position.Y - this.Top;
         }
 
         private void Panel1_MouseLeave(object sender, global::System.EventArgs e)
@@ -59,8 +59,8 @@ namespace Free_Docx_to_PDF_Converter
         {
             if (this.drag)
             {
-                this.Top = checked(global::System.Windows.Forms.Cursor.Position.Y - this.mousey);
-                this.Left = checked(global::System.Windows.Forms.Cursor.Position.X - this.mousex);
+                this.Top = global::System.Windows.Forms.Cursor.Position.Y - this.mousey;
+                this.Left = global::System.Windows.Forms.Cursor.Position.X - this.mousex;
             }
             else
             {
@@ -78,8 +78,8 @@ namespace Free_Docx_to_PDF_Converter
                 for (int i = 0; i <= lastIndex; i = checked(i + 1))
                 {
                     string fileName = this.OpenFileDialog1.FileNames[i];
-                    long sizeKb = checked((long)global::System.Math.Round(global::System.Math.Ceiling(new global::System.IO.FileInfo(fileName).Length / 1024.0)));
-                    this.dgvContent.Rows.Add(new object[]{ true, global::System.IO.Path.GetFileName(fileName), 0, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sizeKb) + " KB", "Idle", fileName, "4", false });
+                    long sizeKb = (long)global::System.Math.Ceiling(new global::System.IO.FileInfo(fileName).Length / 1024.0);
+                    this.dgvContent.Rows.Add(new object[]{ true, global::System.IO.Path.GetFileName(fileName), 0, sizeKb + " KB", "Idle", fileName, "4", false });
                 }
 
                 global::System.Collections.IEnumerator enumerator = default(global::System.Collections.IEnumerator);
@@ -107,11 +107,11 @@ namespace Free_Docx_to_PDF_Converter
             global::System.Windows.Forms.DataGridViewRow currentRow = this.dgvContent.CurrentRow;
             if (e.RowIndex > -1)
             {
-                if (!(e.ColumnIndex == 6))
-                    currentRow.Cells[0].Value = global::Microsoft.VisualBasic.CompilerServices.Operators.NotObject(currentRow.Cells[0].Value);
+                if (e.ColumnIndex != 6)
+                    currentRow.Cells[0].Value = !(bool)currentRow.Cells[0].Value;
                 else
                 {
-                    if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(currentRow.Cells[6].Value, "4", false))
+                    if ((string)currentRow.Cells[6].Value == "4")
                     {
                         if (this.initialInformation())
                         {
@@ -124,8 +124,8 @@ namespace Free_Docx_to_PDF_Converter
                             }
                         }
                     }
-                    else if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.AndObject(global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectEqual(currentRow.Cells[6].Value, "<", false), global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectNotEqual(currentRow.Cells["Status"].Value, "Idle", false))))
-                        if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.NotObject(currentRow.Cells["IsModified"].Value)))
+                    else if ((string)currentRow.Cells[6].Value == "<" && (string)currentRow.Cells["Status"].Value != "Idle")
+                        if (!(bool)currentRow.Cells["IsModified"].Value)
                         {
                             if (this.killProcess(e.RowIndex))
                             {
@@ -170,7 +170,7 @@ namespace Free_Docx_to_PDF_Converter
             try
             {
                 this.singleThreads.Add(new global::System.Threading.Thread(delegate(object state)
-                        { this.parallelWork(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(state)); }));
+                        { this.parallelWork((int)state); }));
                 this.singleThreads[this.singleThreadIndex].Start(rIndex);
                 this.singleThreadIndex = checked(this.singleThreadIndex + 1);
                 this.success = true;
@@ -247,8 +247,8 @@ namespace Free_Docx_to_PDF_Converter
                     for (int i = 0; i <= lastIndex; i = checked(i + 1))
                     {
                         string fileName = files[i].ToString();
-                        long sizeKb = checked((long)global::System.Math.Round(new global::System.IO.FileInfo(fileName).Length / 1024.0));
-                        this.dgvContent.Rows.Add(new object[]{ true, global::System.IO.Path.GetFileName(fileName), 0, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sizeKb) + " KB", "Idle", fileName, "4", false });
+                        long sizeKb = (long)global::System.Math.Round(new global::System.IO.FileInfo(fileName).Length / 1024.0);
+                        this.dgvContent.Rows.Add(new object[]{ true, global::System.IO.Path.GetFileName(fileName), 0, sizeKb + " KB", "Idle", fileName, "4", false });
                     }
                 }
             }
@@ -261,7 +261,7 @@ namespace Free_Docx_to_PDF_Converter
                 this.isSourceFolder = true;
             else
             {
-                if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.txtOutFolder.Text, "", false) != 0)
+                if (this.txtOutFolder.Text != "")
                     this.isSourceFolder = false;
                 else
                 {
@@ -314,7 +314,7 @@ namespace Free_Docx_to_PDF_Converter
             int lastIndex = checked(this.dgvContent.RowCount - 1);
             for (int i = 0; i <= lastIndex; i = checked(i + 1))
             {
-                if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.AndObject(global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectEqual(this.dgvContent.Rows[i].Cells[0].Value, true, false), global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectEqual(this.dgvContent.Rows[i].Cells["Status"].Value, "Idle", false))))
+                if ((bool)this.dgvContent.Rows[i].Cells[0].Value && (string)this.dgvContent.Rows[i].Cells["Status"].Value == "Idle")
                 {
                     this.selectedfiles.Add(i);
                 }
@@ -326,7 +326,7 @@ namespace Free_Docx_to_PDF_Converter
         private void Button3_Click(object sender, global::System.EventArgs e)
         {
             if (this.initialInformation())
-                if (this.selectedfiles.Count > 0 & !this.BackgroundWorker1.IsBusy)
+                if (this.selectedfiles.Count > 0 && !this.BackgroundWorker1.IsBusy)
                     this.BackgroundWorker1.RunWorkerAsync();
         }
 
@@ -357,10 +357,10 @@ namespace Free_Docx_to_PDF_Converter
                 {
                     int rowIndex = enumerator.Current;
                     this.parallelThreads.Add(new global::System.Threading.Thread(delegate(object state)
-                        { this.parallelWork(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(state)); }));
+                        { this.parallelWork((int)state); }));
                     this.parallelThreads[threadIndex].Start(rowIndex);
                     threadIndex = checked(threadIndex + 1);
-                    this.BackgroundWorker1.ReportProgress(checked((int)global::System.Math.Round(threadIndex / (double)parallelFiles.Count * 100.0)));
+                    this.BackgroundWorker1.ReportProgress((int)global::System.Math.Round(threadIndex / (double)parallelFiles.Count * 100.0));
                 }
             }
             catch (global::System.Exception ex)
@@ -379,26 +379,26 @@ namespace Free_Docx_to_PDF_Converter
             row.Cells["Status"].Value = "Converting...";
             row.Cells[6].Value = "<";
             row.Cells[6].ToolTipText = "Stop";
-            row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(20f * global::Microsoft.VisualBasic.VBMath.Rnd() + 1f)));
+            row.Cells["Progress"].Value = (int)global::Microsoft.VisualBasic.Conversion.Int(20f * global::Microsoft.VisualBasic.VBMath.Rnd() + 1f);
             }));
             servers[i] = new global::DevExpress.XtraRichEdit.RichEditDocumentServer();
             try
             {
-                servers[i].LoadDocument(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value));
+                servers[i].LoadDocument((string)row.Cells["FileAddress"].Value);
                 this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
-                row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(50f * global::Microsoft.VisualBasic.VBMath.Rnd() + 21f)));
+                row.Cells["Progress"].Value = (int)global::Microsoft.VisualBasic.Conversion.Int(50f * global::Microsoft.VisualBasic.VBMath.Rnd() + 21f);
                 row.Cells["Status"].Value = "Saving...";
                 }));
                 if (this.docFormat == global::DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                 {
-                    using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension))
+                    using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", this.isSourceFolder ? global::System.IO.Path.GetDirectoryName((string)row.Cells["FileAddress"].Value) : this.txtOutFolder.Text, global::System.IO.Path.GetFileNameWithoutExtension((string)row.Cells["FileAddress"].Value)) + this.extension))
                     {
                         servers[i].ExportToPdf(fileStream);
                     }
                 }
                 else
                 {
-                    servers[i].SaveDocument(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension, this.docFormat);
+                    servers[i].SaveDocument(string.Format("{0}\\{1}", this.isSourceFolder ? global::System.IO.Path.GetDirectoryName((string)row.Cells["FileAddress"].Value) : this.txtOutFolder.Text, global::System.IO.Path.GetFileNameWithoutExtension((string)row.Cells["FileAddress"].Value)) + this.extension, this.docFormat);
                 }
             }
             catch (global::System.Exception)
@@ -411,7 +411,7 @@ namespace Free_Docx_to_PDF_Converter
                 return;
             }
             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
-            row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(80f * global::Microsoft.VisualBasic.VBMath.Rnd() + 51f)));
+            row.Cells["Progress"].Value = (int)global::Microsoft.VisualBasic.Conversion.Int(80f * global::Microsoft.VisualBasic.VBMath.Rnd() + 51f);
             }));
             servers[i].Dispose();
             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
@@ -440,7 +440,7 @@ namespace Free_Docx_to_PDF_Converter
                     try
                     {
                     global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[rowIndexes[i]];
-                    if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(row.Cells["Status"].Value, "Idle", false))
+                    if ((string)row.Cells["Status"].Value == "Idle")
                     {
                         global::System.Threading.Thread thread = global::System.Threading.Thread.CurrentThread;
                         this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
@@ -448,26 +448,26 @@ namespace Free_Docx_to_PDF_Converter
                         row.Cells["Status"].Value = "Converting...";
                         row.Cells[6].Value = "<";
                         row.Cells[6].ToolTipText = "Stop";
-                        row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(20f * global::Microsoft.VisualBasic.VBMath.Rnd() + 1f)));
+                        row.Cells["Progress"].Value = (int)global::Microsoft.VisualBasic.Conversion.Int(20f * global::Microsoft.VisualBasic.VBMath.Rnd() + 1f);
                         }));
                         servers[i] = new global::DevExpress.XtraRichEdit.RichEditDocumentServer();
                         try
                         {
-                             servers[i].LoadDocument(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value));
+                             servers[i].LoadDocument((string)row.Cells["FileAddress"].Value);
                             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
-                            row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(50f * global::Microsoft.VisualBasic.VBMath.Rnd() + 21f)));
+                            row.Cells["Progress"].Value = (int)global::Microsoft.VisualBasic.Conversion.Int(50f * global::Microsoft.VisualBasic.VBMath.Rnd() + 21f);
                             row.Cells["Status"].Value = "Saving...";
                             }));
                             if (this.docFormat == global::DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                             {
-                                using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension))
+                                using (global::System.IO.FileStream fileStream = global::System.IO.File.Create(string.Format("{0}\\{1}", this.isSourceFolder ? global::System.IO.Path.GetDirectoryName((string)row.Cells["FileAddress"].Value) : this.txtOutFolder.Text, global::System.IO.Path.GetFileNameWithoutExtension((string)row.Cells["FileAddress"].Value)) + this.extension))
                                 {
                                     servers[i].ExportToPdf(fileStream);
                                 }
                             }
                             else
                             {
-                                servers[i].SaveDocument(string.Format("{0}\\{1}", global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(global::Microsoft.VisualBasic.Interaction.IIf(this.isSourceFolder, global::System.IO.Path.GetDirectoryName(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value)), this.txtOutFolder.Text)), global::System.IO.Path.GetFileNameWithoutExtension(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(row.Cells["FileAddress"].Value))) + this.extension, this.docFormat);
+                                servers[i].SaveDocument(string.Format("{0}\\{1}", this.isSourceFolder ? global::System.IO.Path.GetDirectoryName((string)row.Cells["FileAddress"].Value) : this.txtOutFolder.Text, global::System.IO.Path.GetFileNameWithoutExtension((string)row.Cells["FileAddress"].Value)) + this.extension, this.docFormat);
                             }
                         }
                         catch (global::System.Exception)
@@ -481,7 +481,7 @@ namespace Free_Docx_to_PDF_Converter
                             continue;
                         }
                         this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
-                        row.Cells["Progress"].Value = checked((int)global::System.Math.Round(global::Microsoft.VisualBasic.Conversion.Int(80f * global::Microsoft.VisualBasic.VBMath.Rnd() + 51f)));
+                        row.Cells["Progress"].Value = (int)global::Microsoft.VisualBasic.Conversion.Int(80f * global::Microsoft.VisualBasic.VBMath.Rnd() + 51f);
                         }));
                         servers[i].Dispose();
                         this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
@@ -490,7 +490,7 @@ namespace Free_Docx_to_PDF_Converter
                         row.Cells[6].ToolTipText = "Finished";
                         row.Cells["Status"].Value = "Completed!";
                         }));
-                        this.BackgroundWorker1.ReportProgress(checked((int)global::System.Math.Round((i + 1) / (double)global::System.Linq.Enumerable.Count<int>(rowIndexes) * 100.0)));
+                        this.BackgroundWorker1.ReportProgress((int)global::System.Math.Round((i + 1) / (double)global::System.Linq.Enumerable.Count<int>(rowIndexes) * 100.0));
                     }
                     row = null;
                     }
@@ -527,7 +527,7 @@ namespace Free_Docx_to_PDF_Converter
                 int lastIndex = checked(this.dgvContent.Rows.Count - 1);
                 for (int i = lastIndex; i >= 0; i = checked(i + -1))
                 {
-                    if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.dgvContent.Rows[i].Cells["Status"].FormattedValue, "Completed!", false))
+                    if ((string)this.dgvContent.Rows[i].Cells["Status"].FormattedValue == "Completed!")
                         this.dgvContent.Rows.RemoveAt(i);
                 }
                 this.ProgressBarAll.Value = 0;
@@ -546,7 +546,7 @@ namespace Free_Docx_to_PDF_Converter
                 for (int i = lastIndex; i >= 0; i = checked(i + -1))
                 {
                     global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[i];
-                    if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.AndObject(row.Cells[0].FormattedValue, global::Microsoft.VisualBasic.CompilerServices.Operators.OrObject(global::Microsoft.VisualBasic.CompilerServices.Operators.OrObject(global::Microsoft.VisualBasic.Interaction.IIf(global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(row.Cells["Status"].FormattedValue, "Completed!", false), true, false), global::Microsoft.VisualBasic.Interaction.IIf(global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(row.Cells["Status"].FormattedValue, "Idle", false), true, false)), global::Microsoft.VisualBasic.Interaction.IIf(global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(row.Cells["Status"].FormattedValue, "Stopped", false), true, false)))))
+                    if ((bool)row.Cells[0].FormattedValue && ((string)row.Cells["Status"].FormattedValue == "Completed!" || (string)row.Cells["Status"].FormattedValue == "Idle" || (string)row.Cells["Status"].FormattedValue == "Stopped"))
                         this.dgvContent.Rows.RemoveAt(i);
                     row = null;
                 }
