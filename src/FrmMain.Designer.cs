@@ -8,8 +8,6 @@ namespace Free_Docx_to_PDF_Converter
             this.Load += new global::System.EventHandler(this.FrmMain_Load);
             this.parallelThreads = new global::System.Collections.Generic.List<global::System.Threading.Thread>();
             this.singleThreads = new global::System.Collections.Generic.List<global::System.Threading.Thread>();
-            this.singleThreadIndex = 0;
-            this.docFormat = default(global::DevExpress.XtraRichEdit.DocumentFormat);
             this.InitializeComponent();
         }
 
@@ -62,9 +60,6 @@ namespace Free_Docx_to_PDF_Converter
                 this.Top = global::System.Windows.Forms.Cursor.Position.Y - this.mousey;
                 this.Left = global::System.Windows.Forms.Cursor.Position.X - this.mousex;
             }
-            else
-            {
-            }
         }
 
         private int nooffiles;
@@ -73,32 +68,16 @@ namespace Free_Docx_to_PDF_Converter
         {
             if (this.OpenFileDialog1.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
             {
-                this.nooffiles = global::System.Linq.Enumerable.Count<string>(this.OpenFileDialog1.FileNames);
-                int lastIndex = checked(this.nooffiles - 1);
-                for (int i = 0; i <= lastIndex; i = checked(i + 1))
+                this.nooffiles = this.OpenFileDialog1.FileNames.Length;
+                for (int i = 0; i < this.nooffiles; i++)
                 {
                     string fileName = this.OpenFileDialog1.FileNames[i];
                     long sizeKb = (long)global::System.Math.Ceiling(new global::System.IO.FileInfo(fileName).Length / 1024.0);
                     this.dgvContent.Rows.Add(new object[]{ true, global::System.IO.Path.GetFileName(fileName), 0, sizeKb + " KB", "Idle", fileName, "4", false });
                 }
 
-                global::System.Collections.IEnumerator enumerator = default(global::System.Collections.IEnumerator);
-                try
-                {
-                    for (
-                    enumerator = ((global::System.Collections.IEnumerable)this.dgvContent.Rows).GetEnumerator(); enumerator.MoveNext(); )
-                    {
-                        global::System.Windows.Forms.DataGridViewRow dataGridViewRow = (global::System.Windows.Forms.DataGridViewRow)enumerator.Current;
-                        dataGridViewRow.Cells[6].ToolTipText = "Start";
-                    }
-                }
-                finally
-                {
-                    if (enumerator is global::System.IDisposable)
-                    {
-                        (enumerator as global::System.IDisposable).Dispose();
-                    }
-                }
+                foreach (global::System.Windows.Forms.DataGridViewRow dataGridViewRow in this.dgvContent.Rows)
+                    dataGridViewRow.Cells[6].ToolTipText = "Start";
             }
         }
 
@@ -145,7 +124,6 @@ namespace Free_Docx_to_PDF_Converter
                         }
                 }
             }
-            currentRow = null;
         }
 
         private int singleThreadIndex = 0;
@@ -166,21 +144,19 @@ namespace Free_Docx_to_PDF_Converter
 
         private bool startProcess(int rIndex)
         {
-            bool result;
             try
             {
                 this.singleThreads.Add(new global::System.Threading.Thread(delegate(object state)
                         { this.parallelWork((int)state); }));
                 this.singleThreads[this.singleThreadIndex].Start(rIndex);
-                this.singleThreadIndex = checked(this.singleThreadIndex + 1);
+                this.singleThreadIndex++;
                 this.success = true;
             }
             catch (global::System.Exception)
             {
                 this.success = false;
             }
-            result = this.success;
-            return result;
+            return this.success;
         }
 
         private bool killSingleProcess(int rIndex)
@@ -241,12 +217,11 @@ namespace Free_Docx_to_PDF_Converter
             if (this.FolderBrowserDialog1.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
             {
                 string[] files = global::System.IO.Directory.GetFiles(this.FolderBrowserDialog1.SelectedPath, "*.docx");
-                if (global::System.Linq.Enumerable.Count<string>(files) > 0)
+                if (files.Length > 0)
                 {
-                    int lastIndex = checked(global::System.Linq.Enumerable.Count<string>(files) - 1);
-                    for (int i = 0; i <= lastIndex; i = checked(i + 1))
+                    for (int i = 0; i < files.Length; i++)
                     {
-                        string fileName = files[i].ToString();
+                        string fileName = files[i];
                         long sizeKb = (long)global::System.Math.Round(new global::System.IO.FileInfo(fileName).Length / 1024.0);
                         this.dgvContent.Rows.Add(new object[]{ true, global::System.IO.Path.GetFileName(fileName), 0, sizeKb + " KB", "Idle", fileName, "4", false });
                     }
@@ -311,8 +286,7 @@ namespace Free_Docx_to_PDF_Converter
             }
 
 
-            int lastIndex = checked(this.dgvContent.RowCount - 1);
-            for (int i = 0; i <= lastIndex; i = checked(i + 1))
+            for (int i = 0; i < this.dgvContent.RowCount; i++)
             {
                 if ((bool)this.dgvContent.Rows[i].Cells[0].Value && (string)this.dgvContent.Rows[i].Cells["Status"].Value == "Idle")
                 {
@@ -336,7 +310,7 @@ namespace Free_Docx_to_PDF_Converter
                 this.startParallel(this.selectedfiles);
             else
             {
-                this.queueWork(ref this.selectedfiles);
+                this.queueWork(this.selectedfiles);
             }
         }
 
@@ -349,17 +323,14 @@ namespace Free_Docx_to_PDF_Converter
         {
             this.parallelThreads.Clear();
             int threadIndex = 0;
-            global::System.Collections.Generic.List<int>.Enumerator enumerator = default(global::System.Collections.Generic.List<int>.Enumerator);
             try
             {
-                for (
-                enumerator = parallelFiles.GetEnumerator(); enumerator.MoveNext(); )
+                foreach (int rowIndex in parallelFiles)
                 {
-                    int rowIndex = enumerator.Current;
                     this.parallelThreads.Add(new global::System.Threading.Thread(delegate(object state)
                         { this.parallelWork((int)state); }));
                     this.parallelThreads[threadIndex].Start(rowIndex);
-                    threadIndex = checked(threadIndex + 1);
+                    threadIndex++;
                     this.BackgroundWorker1.ReportProgress((int)global::System.Math.Round(threadIndex / (double)parallelFiles.Count * 100.0));
                 }
             }
@@ -371,7 +342,7 @@ namespace Free_Docx_to_PDF_Converter
 
         private void parallelWork(int i)
         {
-            global::DevExpress.XtraRichEdit.RichEditDocumentServer[] servers = new global::DevExpress.XtraRichEdit.RichEditDocumentServer[checked(this.dgvContent.RowCount - 1 + 1)];
+            global::DevExpress.XtraRichEdit.RichEditDocumentServer[] servers = new global::DevExpress.XtraRichEdit.RichEditDocumentServer[this.dgvContent.RowCount];
             global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[i];
             global::System.Threading.Thread thread = global::System.Threading.Thread.CurrentThread;
             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
@@ -420,22 +391,20 @@ namespace Free_Docx_to_PDF_Converter
             row.Cells[6].ToolTipText= "Finished";
             row.Cells["Status"].Value = "Completed!";
             }));
-            row = null;
             this.Invoke(new global::System.Windows.Forms.MethodInvoker(delegate {
             this.singleThreads.Clear();
             this.singleThreadIndex = 0;
             }));
         }
 
-        private void queueWork(ref global::System.Collections.Generic.List<int> queuedfiles)
+        private void queueWork(global::System.Collections.Generic.List<int> queuedfiles)
         {
             if (queuedfiles.Count > 0)
             {
-                global::DevExpress.XtraRichEdit.RichEditDocumentServer[] servers = new global::DevExpress.XtraRichEdit.RichEditDocumentServer[checked(queuedfiles.Count - 1 + 1)];
-                int[] rowIndexes = new int[checked(queuedfiles.Count - 1 + 1)];
+                global::DevExpress.XtraRichEdit.RichEditDocumentServer[] servers = new global::DevExpress.XtraRichEdit.RichEditDocumentServer[queuedfiles.Count];
+                int[] rowIndexes = new int[queuedfiles.Count];
                 queuedfiles.CopyTo(rowIndexes);
-                int lastIndex = checked(global::System.Linq.Enumerable.Count<int>(rowIndexes) - 1);
-                for (int i = 0; i <= lastIndex; i = checked(i + 1))
+                for (int i = 0; i < rowIndexes.Length; i++)
                 {
                     try
                     {
@@ -490,9 +459,8 @@ namespace Free_Docx_to_PDF_Converter
                         row.Cells[6].ToolTipText = "Finished";
                         row.Cells["Status"].Value = "Completed!";
                         }));
-                        this.BackgroundWorker1.ReportProgress((int)global::System.Math.Round((i + 1) / (double)global::System.Linq.Enumerable.Count<int>(rowIndexes) * 100.0));
+                        this.BackgroundWorker1.ReportProgress((int)global::System.Math.Round((i + 1) / (double)rowIndexes.Length * 100.0));
                     }
-                    row = null;
                     }
                     catch (global::System.Threading.ThreadAbortException)
                     {
@@ -524,8 +492,7 @@ namespace Free_Docx_to_PDF_Converter
         {
             if (!this.BackgroundWorker1.IsBusy)
             {
-                int lastIndex = checked(this.dgvContent.Rows.Count - 1);
-                for (int i = lastIndex; i >= 0; i = checked(i + -1))
+                for (int i = this.dgvContent.Rows.Count - 1; i >= 0; i--)
                 {
                     if ((string)this.dgvContent.Rows[i].Cells["Status"].FormattedValue == "Completed!")
                         this.dgvContent.Rows.RemoveAt(i);
@@ -542,13 +509,11 @@ namespace Free_Docx_to_PDF_Converter
         {
             if (!this.BackgroundWorker1.IsBusy)
             {
-                int lastIndex = checked(this.dgvContent.Rows.Count - 1);
-                for (int i = lastIndex; i >= 0; i = checked(i + -1))
+                for (int i = this.dgvContent.Rows.Count - 1; i >= 0; i--)
                 {
                     global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[i];
                     if ((bool)row.Cells[0].FormattedValue && ((string)row.Cells["Status"].FormattedValue == "Completed!" || (string)row.Cells["Status"].FormattedValue == "Idle" || (string)row.Cells["Status"].FormattedValue == "Stopped"))
                         this.dgvContent.Rows.RemoveAt(i);
-                    row = null;
                 }
                 this.ProgressBarAll.Value = 0;
             }
