@@ -188,7 +188,6 @@ namespace Free_Docx_to_PDF_Converter
         private bool killProcess(int rIndex)
         {
             bool result;
-            int index = this.selectedfiles.IndexOf(rIndex);
             global::System.Windows.Forms.DataGridViewRow row = this.dgvContent.Rows[rIndex];
             try
             {
